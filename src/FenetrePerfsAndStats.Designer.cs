@@ -340,6 +340,25 @@ namespace Process_Manager
 
         #region Fields and events
 
+        private ToolStripButton _ToolStripButtonShowOptions;
+        private TabPage _TabProcessesCounter;
+        private TableLayoutPanel _TableLayoutPanel_StatsProcesses;
+        private ListViewNF _ProcessesCountersList;
+        private ColumnHeader _ProcessCounterProcessName;
+        private ColumnHeader _ProcessCounterValueToday;
+        private ColumnHeader _ProcessCounterValueGlobal;
+        private ColumnHeader _ProcessCounterPath;
+        private Label _LblDateCounters;
+        private Label _TxtDateCounters;
+        private ContextMenuStrip _ContextMenuProcessesCounters;
+        private ToolStripMenuItem _MenuOpenFolder;
+        private ToolStripMenuItem _MenuRemoveCounter;
+        private ToolStripMenuItem _MenuInfoGoogleCounters;
+        private ToolStripMenuItem _MenuResetDaily;
+        private ToolStripMenuItem _MenuResetAllCounters;
+        private ToolStripSeparator _ToolStripSeparator3;
+        private ToolStripSeparator _ToolStripSeparator4;
+
         private static readonly object LockRefreshCPUStats = new object();
         private static readonly object LockRefreshProcessStats = new object();
 

@@ -1692,7 +1692,6 @@ namespace Process_Manager
 
         private bool _isRuleValid;
         private bool _UseFullPath;
-        public delegate void RuleModifiedEventHandler(PM_Rule p_Rule);
         private RuleModifiedEventHandler RuleModifiedEvent;
     }
 }

@@ -14,7 +14,6 @@ namespace Process_Manager
 {
     public partial class FenetrePerfsAndStats : Form
     {
-        public delegate void ClosedEventEventHandler();
 
         private delegate void SyncDelegate();
 
@@ -27,8 +26,8 @@ namespace Process_Manager
                 _RamMaxUsed = Value;
             }
 
-            ag = 100.0d * Value / _TotalRAM;
-            af = 100.0d - ag;
+            double ag = 100.0d * Value / _TotalRAM;
+            double af = 100.0d - ag;
             lblUsedRAM.Text = Global_funcs.FormatTaille(Value, Global_funcs.Taille.Automatique, true, 2);
             lblFreeRAM.Text = Global_funcs.FormatTaille(_TotalRAM - Value, Global_funcs.Taille.Automatique, true, 2);
             lblMaxUsedRAM.Text = Global_funcs.FormatTaille(_RamMaxUsed, Global_funcs.Taille.Automatique, true, 2);

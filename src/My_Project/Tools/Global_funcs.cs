@@ -764,6 +764,12 @@ namespace Process_Manager
             return ret;
         }
 
+        public static string FormatTimeSpan(double Millisecondes)
+        {
+            TimeSpan Duree = TimeSpan.FromMilliseconds(Millisecondes);
+            return (Duree.Days > 0 ? Duree.Days.ToString() + " j " : "") + Duree.ToString(@"hh\:mm\:ss\.fff");
+        }
+
         public static GlobalVars.TypeError VerifValeur(string Valeur, int MinAutorise, int Maxautorise)
         {
             int CheckInt;

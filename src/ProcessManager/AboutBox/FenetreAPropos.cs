@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using Microsoft.VisualBasic.CompilerServices;
 using Process_Manager.My.Resources;
-using PM_Common;
-using PM_Access;
-using PM_Classes;
 using Microsoft.VisualBasic;
 namespace Process_Manager
 {

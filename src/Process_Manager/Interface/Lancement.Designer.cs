@@ -12,7 +12,6 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Windows.Forms;
-using PM_Common;
 namespace Process_Manager
 {
 	public partial class Lancement : Form

@@ -16,7 +16,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using PM_Common;
 namespace Process_Manager
 {
 	[DesignerGenerated()]
@@ -775,7 +774,7 @@ namespace Process_Manager
 			this.WindowState = FormWindowState.Minimized;
 			
 			//si PM est déjà lancé, l'arrêter
-			if (PM_AccessPath.isRunning(Process.GetCurrentProcess().Id)) {
+			if (PM_AccessPath.get_isRunning(Process.GetCurrentProcess().Id)) {
 				if (DialogResult.Cancel == MessageBox.Show(GestionLangues.AffLocale("MessageErrorUniqueInstance.Text").Replace(
 					"%PM", this.ProductName), GestionLangues.AffLocale("MessageErrorUniqueInstanceTitle.Text"), MessageBoxButtons.RetryCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2)) {
 					DoCloseProcessManager();

@@ -396,7 +396,7 @@ namespace Process_Manager
 
 			RuleToEdit.SetRulePropertiesFromCreator(MyRule_PM_RuleCreator);
 			Module_GestionXML_GroupRules.UpdateRuleXML(RuleToEdit, IdGroup, false);
-			GlobalVars.MyPM_Processes.UpdateRuleInfoAndExceptionsLists();
+			GlobalVars.MyPM_Processes.UpdateRuleInfoAndExceptionsLists(true, false);
 
 			this.Cursor = System.Windows.Forms.Cursors.Default;
 			this.Close();
