@@ -312,7 +312,7 @@ namespace Process_Manager
             // c'est les exceptions CPU
             if (!string.IsNullOrEmpty(Chemin))
             {
-                if (ListeExceptions.IndexOf("*" + Chemin.Substring(Chemin.LastIndexOf(@"\")), StringComparison.CurrentCultureIgnoreCase) == -1 && ListeExceptions.IndexOf(Chemin, StringComparison.CurrentCultureIgnoreCase) == -1)
+                if (ListeExceptions.IndexOf("*" + Chemin.Substring(Math.Max(Chemin.LastIndexOf(Path.DirectorySeparatorChar), 0)), StringComparison.CurrentCultureIgnoreCase) == -1 && ListeExceptions.IndexOf(Chemin, StringComparison.CurrentCultureIgnoreCase) == -1)
                 {
                     return false;
                 }

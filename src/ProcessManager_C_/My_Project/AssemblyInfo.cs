@@ -29,3 +29,4 @@ using System.Runtime.InteropServices;
 // Numéro de build
 // Révision
 [assembly: AssemblyVersion("3.4.4.1")]
+[assembly: InternalsVisibleTo("Process_Manager.Tests")]

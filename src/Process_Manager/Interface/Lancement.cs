@@ -692,7 +692,7 @@ namespace Process_Manager
 			FormClosing += Lancement_FormClosing;
 			InitializeComponent();
 			
-			GlobalVars.PM_GlobalVersionShort = this.ProductName + " v" + this.ProductVersion;
+			GlobalVars.PM_GlobalVersionShort = this.ProductName + " v" + Application.ProductVersion;
 			
 			GlobalVars.PM_GlobalVersion = GlobalVars.PM_GlobalVersionShort + " " + GlobalVars.cVerboseMode;
 			
@@ -841,6 +841,36 @@ namespace Process_Manager
 					ShowFenetreOptions();
 				}
 			}
+		}
+		
+		//Crée les classes de gestion, s'abonne à leurs événements, charge les règles et démarre les timers
+		private void DoLoadingActions()
+		{
+			GlobalVars.MyPM_Rules = new PM_Rules();
+			GlobalVars.MyPM_Processes = new PM_Processes();
+			GlobalVars.MyPM_Processes.UsePrioLimitation = GlobalVars.MyPM_options.ModeAutoLimitePrio;
+			GlobalVars.MyPM_Processes.UseLearningMode = GlobalVars.MyPM_options.ModeLearning;
+			GlobalVars.MyPM_Processes.AutoPrioTimeLimit = GlobalVars.MyPM_options.MaxTimeCpuOverAllowed;
+			GlobalVars.MyPM_Processes.AutoPrioTauxMaxCPU = GlobalVars.MyPM_options.MaxCpuAllowed;
+			GlobalVars.MyPM_Processes.LogProcesses = GlobalVars.MyPM_options.UseLog != GlobalVars.LogType.NoLog && GlobalVars.MyPM_options.LogProcesses;
+			GlobalVars.MyPM_Processes.UseRuleByDefault = GlobalVars.MyPM_options.UseRuleByDefault;
+			
+			GlobalVars.MyPM_Rules.NeedApplyRules += ApplyRules;
+			GlobalVars.MyPM_options.SkinChanged += Lancement_LoadImages;
+			GlobalVars.MyPM_Processes.NeedApplyRules += ApplyRules;
+			GlobalVars.MyPM_Processes.NeedPriorityChangeAction += Do_Action_ChangePriority;
+			GlobalVars.MyPM_Processes.NeedSpecialAction_AtStart += Do_Action_AtStart;
+			GlobalVars.MyPM_Processes.NeedSpecialAction_OnIdle += Do_Action_OnIdle;
+			GlobalVars.MyPM_Processes.NeedSpecialAction_OnOverload += Do_Action_OnOverload;
+			GlobalVars.MyPM_Processes.NeedSpecialAction_AtEnding += Do_Action_AtEnding;
+			SystemEvents.SessionEnding += LogOff;
+			
+			GlobalVars.MyPM_Rules.LoadRulesToCheckFromXML();
+			
+			TimerApplyRules.Interval = GlobalVars.MyPM_options.TimerApplyRules * 60000;
+			TimerApplyRules.Start();
+			TimerGetProcessesInfos.Start();
+			ResetMainIcon();
 		}
 		
 		private void Lancement_FormClosing(object sender, FormClosingEventArgs e)

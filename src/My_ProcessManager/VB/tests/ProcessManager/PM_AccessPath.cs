@@ -19,7 +19,7 @@ namespace Process_Manager
         {
             this.cFileNameRunning = "running.txt";
             this.cFileNamePortableMode = "portable.txt";
-            this._PathAppli = Application.StartupPath.ToString() + "\\";
+            this._PathAppli = Application.StartupPath.ToString() + Path.DirectorySeparatorChar;
             this._LastPId = 0;
             if (File.Exists(this._PathAppli + this.cFileNamePortableMode))
             {
@@ -29,7 +29,7 @@ namespace Process_Manager
             else
             {
                 this._isPortable = false;
-                this._PathStorage = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\" + GlobalVars.constPM_ConfigFolderName + "\\";
+                this._PathStorage = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + Path.DirectorySeparatorChar + GlobalVars.constPM_ConfigFolderName + Path.DirectorySeparatorChar;
                 if (!Directory.Exists(this._PathStorage))
                 {
                     try
