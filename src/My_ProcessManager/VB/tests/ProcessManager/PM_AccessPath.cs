@@ -121,7 +121,7 @@ namespace Process_Manager
                         {
                             int PmId = Convert.ToInt32(sLockfileContent);
                             PM_AccessPath.GetInstance()._LastPId = PmId;
-                            if (Process.GetProcessById(PmId) != null && Convert.ToInt32(sLockfileContent) != PId && Operators.CompareString(Process.GetProcessById(PmId).ProcessName, Process.GetCurrentProcess().ProcessName, true) == 0)
+                            if (Process.GetProcessById(PmId) != null && Convert.ToInt32(sLockfileContent) != PId && (Operators.CompareString(Process.GetProcessById(PmId).ProcessName, Process.GetCurrentProcess().ProcessName, true) == 0 || Process.GetProcessById(PmId).MainModule.FileName == Process.GetCurrentProcess().MainModule.FileName))
                             {
                                 Temp_return_getisRunning = true;
                             }
