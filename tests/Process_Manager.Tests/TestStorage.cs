@@ -1,12 +1,26 @@
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
 using Process_Manager;
 using Xunit;
+using Xunit.Abstractions;
+using Xunit.Sdk;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestFramework("Process_Manager.Tests.TestStorageFramework", "Process_Manager.Tests")]
 
 namespace Process_Manager.Tests
 {
+    // Sets the storage folder before any test runs: Mono initialises GlobalVars (beforefieldinit) as soon as it compiles
+    // a method that uses it, so a test reading GlobalVars in the same method as TestStorage would read it first
+    public class TestStorageFramework : XunitTestFramework
+    {
+        public TestStorageFramework(IMessageSink messageSink) : base(messageSink)
+        {
+            RuntimeHelpers.RunClassConstructor(typeof(TestStorage).TypeHandle);
+        }
+    }
+
     // Points the program's storage folder (local application data) at a fresh folder before anything reads it.
     internal static class TestStorage
     {
@@ -16,8 +30,12 @@ namespace Process_Manager.Tests
         {
             string root = Path.Combine(Path.GetTempPath(), "pm-tests-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", root);
-            Folder = GlobalVars.constPM_ApplicationStoragePath;
+            Folder = StoragePath();
         }
+
+        // Read in its own method, compiled after XDG_DATA_HOME is set
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static string StoragePath() => GlobalVars.constPM_ApplicationStoragePath;
 
         public static string ConfigFile => Path.Combine(Folder, "config.xml");
 

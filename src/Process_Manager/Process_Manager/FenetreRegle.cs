@@ -227,7 +227,7 @@ namespace Process_Manager
 		private void DoChooseProgForRule(string Chemin = "")
 		{
 			if (string.IsNullOrEmpty(Chemin)) {
-				string TempVal = GetChoosenProg(txtPath.Text).ToLower();
+				string TempVal = GetChoosenProg(txtPath.Text);
 				if (!string.IsNullOrEmpty(TempVal)) {
 					txtPath.Text = TempVal;
 				}
@@ -236,14 +236,17 @@ namespace Process_Manager
 					return;
 				}
 			} else {
-				txtPath.Text = Chemin.ToLower();
+				txtPath.Text = Chemin;
+			}
+			if (System.IO.Path.DirectorySeparatorChar == '\\') {
+				txtPath.Text = txtPath.Text.ToLower();
 			}
 			UpdateRule_ExeIcon();
 
 			string RuleName = "";
 
 			// Extract name from path
-			RuleName = txtPath.Text.Substring(Strings.InStrRev(txtPath.Text, "\\", -1, Microsoft.VisualBasic.CompareMethod.Text));
+			RuleName = txtPath.Text.Substring(Strings.InStrRev(txtPath.Text, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Text));
 			RuleName = RuleName.Replace(".exe", "");
 
 			if (!string.Equals(RuleName, this.txtProgramName.Text, StringComparison.CurrentCultureIgnoreCase)) {
@@ -266,7 +269,7 @@ namespace Process_Manager
 				OpenFileDialogForAddingRule.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles);
 				OpenFileDialogForAddingRule.FileName = "";
 			} else {
-				OpenFileDialogForAddingRule.InitialDirectory = FullPath.Substring(0, FullPath.LastIndexOf("\\") + 1);
+				OpenFileDialogForAddingRule.InitialDirectory = FullPath.Substring(0, FullPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
 				OpenFileDialogForAddingRule.FileName = FullPath.Replace(OpenFileDialogForAddingRule.InitialDirectory, "");
 			}
 
@@ -410,7 +413,7 @@ namespace Process_Manager
 			foreach (string currentProgList in ProgList.Split(';')) {
 				RuleName = currentProgList;
 				NomExe = RuleName;
-				NomExe = NomExe.Substring(Strings.InStrRev(NomExe, "\\", -1, Microsoft.VisualBasic.CompareMethod.Text));
+				NomExe = NomExe.Substring(Strings.InStrRev(NomExe, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Text));
 				NomExe = NomExe.Replace(".exe", "");
 
 				if (txtProgramName.Text.Equals(NomExe, StringComparison.CurrentCultureIgnoreCase)) {
