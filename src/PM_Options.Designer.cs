@@ -1241,6 +1241,7 @@ namespace Process_Manager
 				while (enumerator.MoveNext())
 				{
 					TreeNode treeNode = (TreeNode)enumerator.Current;
+					if (string.IsNullOrEmpty(treeNode.Name)) treeNode.Name = treeNode.Text;
 					if (GroupBoxOptionContener.Controls.Find("lbl" + treeNode.Name, false).Length > 0)
 					{
 						treeNode.Text = GroupBoxOptionContener.Controls["lbl" + treeNode.Name].Text;

@@ -101,20 +101,20 @@ namespace Process_Manager
             string TargetHelpFileName = "";
 
             CurrentFileName = "ProcessManager-" + CurrentCulture + ".chm";
-            if (System.IO.File.Exists(GlobalVars.constPM_ApplicationPath + "\\" + CurrentFileName))
+            if (System.IO.File.Exists(GlobalVars.constPM_ApplicationPath + CurrentFileName))
             {
                 //Nothing more to do
                 TargetHelpFileName = CurrentFileName;
             }
             else
             {
-                if (!CurrentCulture.Equals("fr-fr", StringComparison.CurrentCultureIgnoreCase) && System.IO.File.Exists(GlobalVars.constPM_ApplicationPath + "\\ProcessManager-en-us.chm"))
+                if (!CurrentCulture.Equals("fr-fr", StringComparison.CurrentCultureIgnoreCase) && System.IO.File.Exists(GlobalVars.constPM_ApplicationPath + "ProcessManager-en-us.chm"))
                 {
                     TargetHelpFileName = "ProcessManager-en-us.chm";
                 }
                 else
                 {
-                    if (System.IO.File.Exists(GlobalVars.constPM_ApplicationPath + "\\ProcessManager-fr-fr.chm"))
+                    if (System.IO.File.Exists(GlobalVars.constPM_ApplicationPath + "ProcessManager-fr-fr.chm"))
                     {
                         TargetHelpFileName = "ProcessManager-fr-fr.chm";
                     }

@@ -59,7 +59,7 @@ namespace Process_Manager
                 this.txtboxTimerCheck.Focus();
                 return false;
             }
-            error4 = this.VerifValeur(this.txtboxTauxCPU.Text, 30, 0x4e);
+            error4 = this.VerifValeur(this.txtboxTauxCPU.Text, 30, maxTauxCPU);
             if (error4 != TypeError.OK)
             {
                 nodeForErrorEvent = this.SelectNodeForErrorEvent;
@@ -67,7 +67,7 @@ namespace Process_Manager
                 {
                     nodeForErrorEvent("NodeAutoPrioParameters");
                 }
-                this.ShowError(error4, this.MessageErrorBadCPURate.Text, this.MessageErrorNotANumber.Text, 30, 0x4e);
+                this.ShowError(error4, this.MessageErrorBadCPURate.Text, this.MessageErrorNotANumber.Text, 30, maxTauxCPU);
                 this.txtboxTauxCPU.SelectAll();
                 this.txtboxTauxCPU.Focus();
                 return false;
@@ -91,7 +91,7 @@ namespace Process_Manager
                 nodeForErrorEvent = this.SelectNodeForErrorEvent;
                 if (nodeForErrorEvent != null)
                 {
-                    nodeForErrorEvent("NodePerfsStatsUpdate");
+                    nodeForErrorEvent("NodePerfsStats");
                 }
                 this.ShowError(error2, this.MessageErrorAverageValueToUse.Text, this.MessageErrorNotANumber.Text, 5, 60);
                 this.TextBoxAverageValueToUse.SelectAll();
@@ -259,10 +259,10 @@ namespace Process_Manager
             {
                 string str;
                 string str2 = this.DialogOpen.FileName;
-                string expression = Strings.Mid(str2, Strings.InStrRev(str2, @"\", -1, CompareMethod.Text) + 1, 0x7fffffff);
+                string expression = Strings.Mid(str2, Strings.InStrRev(str2, Path.DirectorySeparatorChar.ToString(), -1, CompareMethod.Text) + 1, 0x7fffffff);
                 if (Global_funcs.EstException(ThisListeExcep, str2))
                 {
-                    str = Strings.Left(expression, Strings.InStrRev(expression, ".", -1, CompareMethod.Text) - 1);
+                    str = Strings.Left(expression, Math.Max(Strings.InStrRev(expression, ".", -1, CompareMethod.Text) - 1, 0));
                     MessageBox.Show(Strings.Replace(this.MessageAddExceptionError.Text, "%p", str, 1, -1, CompareMethod.Text), this.MessageAddExceptionErrorTitle.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return false;
                 }
@@ -452,7 +452,7 @@ namespace Process_Manager
                 {
                     ListViewItem item = new ListViewItem();
                     string expression = str.Substring(Strings.InStrRev(str, @"\", -1, CompareMethod.Text));
-                    expression = Strings.Left(expression, Strings.InStrRev(expression, ".", -1, CompareMethod.Text) - 1);
+                    expression = Strings.Left(expression, Math.Max(Strings.InStrRev(expression, ".", -1, CompareMethod.Text) - 1, 0));
                     item.Text = expression;
                     item.SubItems.Add(str);
                     ZeListView.Items.Add(item);

@@ -415,6 +415,7 @@ namespace Process_Manager
 			{
 				Process_Manager.My.MySettingsProperty.Settings.Protection = "";
 			}
+			Global_funcs.SaveSettings();
 			if (BoxNoLog.Checked)
 			{
 				Option.UseLog = GlobalVars.LogType.NoLog;

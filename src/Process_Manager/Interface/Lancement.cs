@@ -889,6 +889,7 @@ namespace Process_Manager
 				My.MyProject.Application.SaveMySettingsOnExit = false;
 			}
 			
+			FormClosing -= Lancement_FormClosing;
 			DoCloseProcessManager();
 		}
 		
@@ -943,13 +944,14 @@ namespace Process_Manager
 				//We need to give it to GC
 				Thread.Sleep(150);
 				//Let close all the objects
-				string CurrentApplicationPath = Process.GetCurrentProcess().MainModule.FileName.ToString();
+				string CurrentApplicationPath = Application.ExecutablePath;
 				try {
 					Process.Start(CurrentApplicationPath, " -restart");
 				} catch (Exception) {
 				}
 			}
 			
+			PM_NotifyIcon.Dispose();
 			Application.Exit();
 		}
 		
@@ -1181,7 +1183,7 @@ namespace Process_Manager
 		{
 			if (!string.IsNullOrEmpty(GlobalVars.HelpFileName)) {
 				try {
-					Process.Start(GlobalVars.constPM_ApplicationPath + @"\" + GlobalVars.HelpFileName);
+					Process.Start(GlobalVars.constPM_ApplicationPath + GlobalVars.HelpFileName);
 				} catch (Win32Exception) {
 					MessageBox.Show(GestionLangues.AffLocale("MessageErrorHelpFile.Text"), GestionLangues.AffLocale("MessageErrorHelpFileTitle.Text"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
 				}
