@@ -211,7 +211,10 @@ namespace Process_Manager
 			{
                 System.IO.Directory.CreateDirectory(GlobalVars.constPM_ApplicationStoragePath + "logs");
 			}
-			System.Diagnostics.Process.Start("explorer.exe", "/n," + GlobalVars.constPM_ApplicationStoragePath + "logs");
+			try {
+				System.Diagnostics.Process.Start("explorer.exe", "/n," + GlobalVars.constPM_ApplicationStoragePath + "logs");
+			} catch (Exception) {
+			}
 		}
 
 		private void BoxAlwaysComputePerfsAndStats_CheckedChanged(System.Object sender, System.EventArgs e)
