@@ -13,7 +13,6 @@ namespace Process_Manager.Tests
         public void StartFillsTheProcessListAndWritesConfig()
         {
             Assert.NotNull(TestStorage.Folder);
-            if (File.Exists(TestStorage.ConfigFile)) File.Delete(TestStorage.ConfigFile);
 
             // As MyApplication.OnCreateMainForm and Application.Run do: create the main form, then load it
             Lancement lancement = My.MyProject.Forms.Lancement;
