@@ -376,7 +376,6 @@ namespace Process_Manager
         {
             this.SizeChanged += FenetrePerfsAndStats_SizeChanged;
             this.Resize += FenetrePerfsAndStats_Resize;
-            this.Move += FenetrePerfsAndStats_Move;
             FormClosed += FenetrePerfsAndStats_FormClosed;
             FormClosing += FenetrePerfsAndStats_FormClosing;
             Load += FenetrePerfsAndStats_Load;
@@ -443,6 +442,7 @@ namespace Process_Manager
             }
             if (!Process_Manager.My.MySettingsProperty.Settings.PositionFenetreStats.IsEmpty)
             {
+                StartPosition = FormStartPosition.Manual; // Mono centre la fenêtre après Load
                 Location = Process_Manager.My.MySettingsProperty.Settings.PositionFenetreStats;
             }
             CheckBoxHideDistributedProcesses.Checked =
@@ -511,6 +511,7 @@ namespace Process_Manager
             GlobalVars.MyPM_Rules.NeedRefreshRulesList += UpdateStatsRules;
             InstantCPU.OnValue += InstantCPU_OnValue;
             InstantMemory.OnValue += InstantMemory_OnValue;
+            Move += FenetrePerfsAndStats_Move; // après la position restaurée : Mono déplace la fenêtre en la créant
         }
 
         private void SetUpdateNewOptions()

@@ -123,9 +123,9 @@ namespace Process_Manager
             foreach (ListViewItem processItem in ProcessesCountersList.SelectedItems)
             {
                 selectedPath = processItem.SubItems[ProcessCounterPath.Index].Text;
-                if (!string.IsNullOrEmpty(selectedPath) && Strings.InStrRev(selectedPath, "\\", checked(-1), CompareMethod.Text) != 0)
+                if (!string.IsNullOrEmpty(selectedPath) && Strings.InStrRev(selectedPath, Path.DirectorySeparatorChar.ToString(), checked(-1), CompareMethod.Text) != 0)
                 {
-                    selectedPath = Strings.Left(selectedPath, checked(Strings.InStrRev(selectedPath, "\\", checked(-1), CompareMethod.Text) - 1));
+                    selectedPath = Strings.Left(selectedPath, checked(Strings.InStrRev(selectedPath, Path.DirectorySeparatorChar.ToString(), checked(-1), CompareMethod.Text) - 1));
                     try
                     {
                         Process.Start("explorer.exe", "/n," + selectedPath);
@@ -446,7 +446,7 @@ namespace Process_Manager
 
                                             try
                                             {
-                                                listViewItem.SubItems.Add(Global_funcs.FormatAffinity(currentWinProcess.ProcessorAffinity.ToInt32()));
+                                                listViewItem.SubItems.Add(Global_funcs.FormatAffinity(PM_Process.AffiniteLue(currentWinProcess).ToInt32()));
                                             }
                                             catch (Exception ex2)
                                             {
@@ -688,7 +688,7 @@ namespace Process_Manager
                     .Path;
                 if (!string.IsNullOrEmpty(processPath))
                 {
-                    searchUrl += processPath.Substring(Strings.InStrRev(processPath, "\\", -1, CompareMethod.Text));
+                    searchUrl += processPath.Substring(Strings.InStrRev(processPath, Path.DirectorySeparatorChar.ToString(), -1, CompareMethod.Text));
                 }
                 else
                 {

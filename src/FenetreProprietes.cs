@@ -88,7 +88,7 @@ namespace Process_Manager
 
 		private void boxChemin_DoubleClick(object sender, EventArgs e)
 		{
-			string Dossier = Strings.Left(this.Chemin, Math.Max(Strings.InStrRev(this.Chemin, @"\", -1, CompareMethod.Text) - 1, 0));
+			string Dossier = Strings.Left(this.Chemin, Math.Max(Strings.InStrRev(this.Chemin, Path.DirectorySeparatorChar.ToString(), -1, CompareMethod.Text) - 1, 0));
 			if (!string.IsNullOrEmpty(Dossier))
 			{
 				try
@@ -173,7 +173,7 @@ namespace Process_Manager
 			url = "http://www.google.com/search?hl=" + Langage + "&lr=lang_" + Langage + "&q=";
 			if (!string.IsNullOrEmpty(this.Chemin))
 			{
-				url = url + this.Chemin.Substring(Strings.InStrRev(this.Chemin, @"\", -1, CompareMethod.Text));
+				url = url + this.Chemin.Substring(Strings.InStrRev(this.Chemin, Path.DirectorySeparatorChar.ToString(), -1, CompareMethod.Text));
 			}
 			else
 			{
@@ -269,8 +269,8 @@ namespace Process_Manager
 				this.Icon = My.Resources.Resources.Process_Manager_Icon;
 			}
 			this.txtNom.Text = this.P.ProcessName + " (" + Conversions.ToString(this.P_Id) + ")";
-			this.txtNomFenetre.Text = this.P.MainWindowTitle;
-			if (!string.IsNullOrEmpty(this.P.MainWindowTitle))
+			this.txtNomFenetre.Text = PM_Process.TitreLu(this.P);
+			if (!string.IsNullOrEmpty(this.txtNomFenetre.Text))
 			{
 				this.txtNom.Top = this.Proprietes_Icon.Top;
 				this.txtNomFenetre.Visible = true;

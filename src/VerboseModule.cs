@@ -26,13 +26,13 @@ namespace Process_Manager
 				ObjectFlowControl.CheckForSyncLockOnValueType(tmp1);
 				lock (tmp1)
 				{
-					if (!Directory.Exists((GlobalVars.constPM_ApplicationStoragePath + "\\logs"))) {
-						Directory.CreateDirectory((GlobalVars.constPM_ApplicationStoragePath + "\\logs"));
+					if (!Directory.Exists((GlobalVars.constPM_ApplicationStoragePath + "logs"))) {
+						Directory.CreateDirectory((GlobalVars.constPM_ApplicationStoragePath + "logs"));
 					}
 					if ((Mode == GlobalVars.LogType.LogByDay)) {
-						sFileNameJournalisation = (GlobalVars.constPM_ApplicationStoragePath + "\\logs\\log " + Conversions.ToString(DateAndTime.Now.Year) + "-" + Conversions.ToString(DateAndTime.Now.Month) + "-" + Conversions.ToString(DateAndTime.Now.Day) + ".txt");
+						sFileNameJournalisation = (GlobalVars.constPM_ApplicationStoragePath + "logs" + Path.DirectorySeparatorChar + "log " + Conversions.ToString(DateAndTime.Now.Year) + "-" + Conversions.ToString(DateAndTime.Now.Month) + "-" + Conversions.ToString(DateAndTime.Now.Day) + ".txt");
 					} else {
-						sFileNameJournalisation = (GlobalVars.constPM_ApplicationStoragePath + "\\logs\\log.txt");
+						sFileNameJournalisation = (GlobalVars.constPM_ApplicationStoragePath + "logs" + Path.DirectorySeparatorChar + "log.txt");
 					}
 					fsJournalisation = new FileStream(sFileNameJournalisation, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write);
 					fsJournalisation.Seek(fsJournalisation.Length, System.IO.SeekOrigin.Begin);

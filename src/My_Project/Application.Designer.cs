@@ -178,7 +178,8 @@ namespace Process_Manager.My
                 global::System.Windows.Forms.MessageBoxDefaultButton.Button2);
 
                 // Affiche le crash report
-                global::System.Diagnostics.Process.Start(GlobalVars.constPM_ApplicationStoragePath + "CrashInfo " + global::Microsoft.VisualBasic.DateAndTime.Now.Year + "-" + global::Microsoft.VisualBasic.DateAndTime.Now.Month + "-" + global::Microsoft.VisualBasic.DateAndTime.Now.Day + ".txt");
+                try { global::System.Diagnostics.Process.Start(GlobalVars.constPM_ApplicationStoragePath + "CrashInfo " + global::Microsoft.VisualBasic.DateAndTime.Now.Year + "-" + global::Microsoft.VisualBasic.DateAndTime.Now.Month + "-" + global::Microsoft.VisualBasic.DateAndTime.Now.Day + ".txt"); }
+                catch (System.ComponentModel.Win32Exception) { } // Mono sous Linux : pas de visionneuse, la relance reste faite
                 MyProject.Forms.Lancement.DoCloseProcessManager(res == global::System.Windows.Forms.DialogResult.Yes);
             }
             catch (System.Exception)

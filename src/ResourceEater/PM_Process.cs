@@ -109,7 +109,7 @@ namespace Process_Manager
             {
                 Id = Proc.Id;
                 ProcessName = Proc.ProcessName;
-                MainTitle = Proc.MainWindowTitle;
+                MainTitle = TitreLu(Proc);
                 IconicStatus = true;
             }
             catch (Exception ex)
@@ -124,7 +124,7 @@ namespace Process_Manager
             try
             {
                 PriorityClass = Proc.PriorityClass;
-                ProcessAffinity = Proc.ProcessorAffinity;
+                ProcessAffinity = AffiniteLue(Proc);
                 _CountCPUUsed = CountCPU(Global_funcs.Dec2Bin(ProcessAffinity.ToInt64()));
             }
             catch (Exception ex)
@@ -204,12 +204,24 @@ namespace Process_Manager
             GC.SuppressFinalize(this);
         }
 
+        // Affinité du processus ; Mono la lit à 0 : tous les CPU
+        public static IntPtr AffiniteLue(Process Proc)
+        {
+            return Proc.ProcessorAffinity == IntPtr.Zero ? (IntPtr)((1L << GlobalVars.iNbCPU) - 1) : Proc.ProcessorAffinity;
+        }
+
+        // Titre de la fenêtre principale ; Mono répond "null" pour un processus sans fenêtre
+        public static string TitreLu(Process Proc)
+        {
+            return Proc.MainWindowHandle == IntPtr.Zero ? "" : Proc.MainWindowTitle;
+        }
+
         public void UpdateNbCpuUsed()
         {
 #pragma warning disable 0168
             try
             {
-                ProcessAffinity = Process.GetProcessById(Id).ProcessorAffinity;
+                ProcessAffinity = AffiniteLue(Process.GetProcessById(Id));
                 _CountCPUUsed = CountCPU(Global_funcs.Dec2Bin(ProcessAffinity.ToInt64()));
             }
             catch (Exception ex)

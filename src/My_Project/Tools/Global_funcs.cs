@@ -388,7 +388,7 @@ namespace Process_Manager
             // Prog.exe
             if (!string.IsNullOrEmpty(Path))
             {
-                return Path.Substring(Path.LastIndexOf(@"\") + 1).Replace(".exe", "");
+                return Path.Substring(Path.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1).Replace(".exe", "");
             }
             else {
                 return "";

@@ -943,7 +943,7 @@ namespace Process_Manager
 				//We need to give it to GC
 				Thread.Sleep(150);
 				//Let close all the objects
-				string CurrentApplicationPath = Process.GetCurrentProcess().MainModule.FileName.ToString();
+				string CurrentApplicationPath = Application.ExecutablePath;
 				try {
 					Process.Start(CurrentApplicationPath, " -restart");
 				} catch (Exception) {

@@ -183,10 +183,13 @@ namespace Process_Manager
 
 		private void LaunchCPUInfos()
 		{
-			CPUInfos_Processors = new ManagementClass("Win32_Processor");
-			CPUInfos_CPUInstances = CPUInfos_Processors.GetInstances();
-			lblCPUClock.Text = GetProcessorSpeed();
-			lblProcessorName.Text = GetProcessorName();
+			try {
+				CPUInfos_Processors = new ManagementClass("Win32_Processor");
+				CPUInfos_CPUInstances = CPUInfos_Processors.GetInstances();
+				lblCPUClock.Text = GetProcessorSpeed();
+				lblProcessorName.Text = GetProcessorName();
+			} catch (NotImplementedException) {
+			}
 			lblNbCPU.Text = GlobalVars.iNbCPU.ToString();
 			if (BoxLoading != null) {
 				BoxLoading.Dispose();
