@@ -1,6 +1,6 @@
 // Stand-in for Microsoft.VisualBasic.ApplicationServices (VB "My" application framework), which Mono lacks here:
 // only the members Process Manager calls. Run raises Startup, creates the main form through OnCreateMainForm, runs it,
-// and raises UnhandledException for an exception on the UI thread.
+// and raises UnhandledException for an exception on the UI thread (in a handler, or leaving the message loop).
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -63,12 +63,21 @@ namespace Microsoft.VisualBasic.ApplicationServices
             if (startup.Cancel)
                 return;
             OnCreateMainForm();
-            if (ShutdownStyle == ShutdownMode.AfterMainFormCloses)
-                Application.Run(MainForm);
-            else
+            try
             {
-                MainForm.Show();
-                Application.Run();
+                if (ShutdownStyle == ShutdownMode.AfterMainFormCloses)
+                    Application.Run(MainForm);
+                else
+                {
+                    MainForm.Show();
+                    Application.Run();
+                }
+            }
+            catch (Exception ex) when (UnhandledException != null)
+            {
+                // As the VB runtime does, an exception that leaves the message loop is raised as UnhandledException
+                // (under Mono, one from a Windows Forms timer leaves the loop instead of raising ThreadException)
+                UnhandledException(this, new UnhandledExceptionEventArgs(true, ex));
             }
         }
 
