@@ -1,9 +1,13 @@
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
 using Process_Manager;
 using Xunit;
+using Xunit.Abstractions;
+using Xunit.Sdk;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestFramework("Process_Manager.Tests.TestStorageFramework", "Process_Manager.Tests")]
 
 namespace Process_Manager.Tests
 {
@@ -16,8 +20,13 @@ namespace Process_Manager.Tests
         {
             string root = Path.Combine(Path.GetTempPath(), "pm-tests-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", root);
-            Folder = GlobalVars.constPM_ApplicationStoragePath;
+            Folder = StoragePath();
         }
+
+        // Kept out of the static constructor: Mono initializes GlobalVars (and computes its storage path) as soon as it
+        // compiles a method that reads it, before the method runs
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static string StoragePath() => GlobalVars.constPM_ApplicationStoragePath;
 
         public static string ConfigFile => Path.Combine(Folder, "config.xml");
 
@@ -27,6 +36,15 @@ namespace Process_Manager.Tests
             if (File.Exists(ConfigFile)) File.Delete(ConfigFile);
             GlobalVars.MyPM_options = new PM_Options();
             GlobalVars.MyPM_Rules = new PM_Rules();
+        }
+    }
+
+    // Created by xunit before any test is compiled: it points the storage folder at the temp folder first
+    public class TestStorageFramework : XunitTestFramework
+    {
+        public TestStorageFramework(IMessageSink messageSink) : base(messageSink)
+        {
+            RuntimeHelpers.RunClassConstructor(typeof(TestStorage).TypeHandle);
         }
     }
 }
