@@ -199,9 +199,9 @@ namespace Process_Manager
         {
             string PName;
             PName = ProcessName.ToLower();
-            if ((PName.LastIndexOf(@"\") != 0))
+            if ((PName.LastIndexOf(Path.DirectorySeparatorChar) != 0))
             {
-                PName = PName.Substring(PName.LastIndexOf(@"\") + 1);
+                PName = PName.Substring(PName.LastIndexOf(Path.DirectorySeparatorChar) + 1);
             }
 
             if ((PName.EndsWith(".exe")))
@@ -312,7 +312,7 @@ namespace Process_Manager
             // c'est les exceptions CPU
             if (!string.IsNullOrEmpty(Chemin))
             {
-                if (ListeExceptions.IndexOf("*" + Chemin.Substring(Math.Max(Chemin.LastIndexOf(Path.DirectorySeparatorChar), 0)), StringComparison.CurrentCultureIgnoreCase) == -1 && ListeExceptions.IndexOf(Chemin, StringComparison.CurrentCultureIgnoreCase) == -1)
+                if (ListeExceptions.IndexOf(@"*\" + Path.GetFileName(Chemin), StringComparison.CurrentCultureIgnoreCase) == -1 && ListeExceptions.IndexOf(Chemin, StringComparison.CurrentCultureIgnoreCase) == -1)
                 {
                     return false;
                 }
@@ -388,7 +388,7 @@ namespace Process_Manager
             // Prog.exe
             if (!string.IsNullOrEmpty(Path))
             {
-                return Path.Substring(Path.LastIndexOf(@"\") + 1).Replace(".exe", "");
+                return Path.Substring(Path.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1).Replace(".exe", "");
             }
             else {
                 return "";

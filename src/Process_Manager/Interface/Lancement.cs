@@ -633,7 +633,7 @@ namespace Process_Manager
 			string CurrProc = "";
 			foreach (string tmpEach in FullCmdLine.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries)) {
 				CurrProc = tmpEach;
-				CurrProc = CurrProc.Substring(CurrProc.LastIndexOf(@"\") + 1).ToLower(CultureInfo.CurrentCulture).Replace(".exe", "");
+				CurrProc = CurrProc.Substring(CurrProc.LastIndexOf(Path.DirectorySeparatorChar) + 1).ToLower(CultureInfo.CurrentCulture).Replace(".exe", "");
 				foreach (Process tmpEach2 in Process.GetProcessesByName(CurrProc)) {
 					Process PMciblage = tmpEach2;
 					try {

@@ -173,7 +173,7 @@ namespace Process_Manager
 
         public PM_Processes() : base()
         {
-            RegExpPath = new Regex(@"\\te?mp\\", (RegexOptions.Compiled | RegexOptions.IgnoreCase));
+            RegExpPath = new Regex(@"[\\/]te?mp[\\/]", (RegexOptions.Compiled | RegexOptions.IgnoreCase));
             RegExpTitre = new Regex("(self-extractor)|(auto-extractible)|(setup)|(install)|(service ?pack)|(unwise)", (RegexOptions.Compiled | RegexOptions.IgnoreCase));
             RegExpExeName = new Regex("(install)|(setup)|(patch)|(x86)|(win32)|(unwise)", (RegexOptions.Compiled | RegexOptions.IgnoreCase));
             RegExpInfos = new Regex("(install)|(setup)|(service ?pack)", (RegexOptions.Compiled | RegexOptions.IgnoreCase));
@@ -587,7 +587,7 @@ namespace Process_Manager
                             ProjectData.ClearProjectError();
                             continue;
                         }
-                        this.CPUUsage = this.Fraction * (this.ProcCPU - pM_Process.DernierTempsCPU) / pM_Process.NbCPUUtilises;
+                        this.CPUUsage = this.Fraction * (this.ProcCPU - pM_Process.DernierTempsCPU) / Math.Max(pM_Process.NbCPUUtilises, 1);
                         if (this.UsePrioLimitation && !pM_Process.EstExceptionAutoPrio)
                         {
                             if (this.CPUUsage >= this.AutoPrioTauxMaxCPU)
@@ -695,7 +695,7 @@ namespace Process_Manager
                         {
                             try
                             {
-                                Process.GetProcessById(current.Id);
+                                _ = Process.GetProcessById(current.Id).ProcessName;
                             }
                             catch (Exception ex)
                             {
