@@ -313,7 +313,7 @@ namespace Process_Manager
                     Nb += 1;
             }
 
-            return Nb == 0 ? GlobalVars.iNbCPU : Nb; // Mono sous Linux : l'affinité lue vaut 0, le processus tourne sur tous les CPU
+            return Nb;
         }
     }
 }

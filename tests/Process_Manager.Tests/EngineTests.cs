@@ -151,7 +151,7 @@ namespace Process_Manager.Tests
         public void IdleAndOverloadActionsWaitForTheirThresholds()
         {
             Regle(new PM_Rule { RuleName = "inactif", NomExe = "pmeng_idle", UseFullPath = false, AutoKillOnIdle = true, OnIdleTime = 3000 });
-            Regle(new PM_Rule { RuleName = "surcharge", NomExe = "pmeng_over", UseFullPath = false, AutoKillOnOverload = true, OnOverloadCPU = 50, OnOverloadTime = 500 });
+            Regle(new PM_Rule { RuleName = "surcharge", NomExe = "pmeng_over", UseFullPath = false, AutoKillOnOverload = true, OnOverloadCPU = 50 / GlobalVars.iNbCPU, OnOverloadTime = 500 });
             Tick(0);
             var dormeur = Lance(Copie("/bin/sleep", "pmeng_idle"), "60");
             var occupe = Lance(Copie("/bin/sh", "pmeng_over"), "-c \"while :; do :; done\"");
@@ -178,7 +178,7 @@ namespace Process_Manager.Tests
             var libre = Lance(Copie("/bin/sh", "pmeng_free"), "-c \"while :; do :; done\"");
             Tick(500);
             Assert.True(GlobalVars.MyPM_Processes.UsePrioLimitation && new PM_Options().ModeAutoLimitePrio);
-            GlobalVars.MyPM_Processes.AutoPrioTauxMaxCPU = 50;
+            GlobalVars.MyPM_Processes.AutoPrioTauxMaxCPU = 50 / GlobalVars.iNbCPU; // la moitié d'un CPU
             GlobalVars.MyPM_Processes.AutoPrioTimeLimit = 1000;
 
             Tick();

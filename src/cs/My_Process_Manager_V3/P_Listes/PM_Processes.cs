@@ -587,7 +587,7 @@ namespace Process_Manager
                             ProjectData.ClearProjectError();
                             continue;
                         }
-                        this.CPUUsage = this.Fraction * (this.ProcCPU - pM_Process.DernierTempsCPU) / Math.Max(pM_Process.NbCPUUtilises, 1);
+                        this.CPUUsage = this.Fraction * (this.ProcCPU - pM_Process.DernierTempsCPU) / pM_Process.NbCPUUtilises;
                         if (this.UsePrioLimitation && !pM_Process.EstExceptionAutoPrio)
                         {
                             if (this.CPUUsage >= this.AutoPrioTauxMaxCPU)
