@@ -153,7 +153,7 @@ namespace Process_Manager
                 return;
 
             ProgToKillShortPath = ProgToKillShortPath.Substring(Strings.InStrRev(ProgToKillShortPath, @"\"));
-            ProgToKillShortPath = ProgToKillShortPath.Remove(Strings.InStrRev(ProgToKillShortPath, ".") - 1, 4);
+            ProgToKillShortPath = System.IO.Path.GetFileNameWithoutExtension(ProgToKillShortPath);
 
             switch (((System.Windows.Forms.Button)sender).Name)
             {
