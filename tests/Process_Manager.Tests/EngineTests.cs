@@ -24,8 +24,6 @@ namespace Process_Manager.Tests
             lancement = My.MyProject.Forms.Lancement;
             TestStorage.NewConfig();
             var options = GlobalVars.MyPM_options;
-            options.UseRuleByDefault = false;
-            options.ModeAutoLimitePrio = false;
             options.ModeLearning = false;
             options.SaveOptions();
             // comme Lancement_Load : gestionnaires créés et abonnés ; les ticks sont ensuite donnés à la main

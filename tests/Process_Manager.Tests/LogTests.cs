@@ -23,7 +23,6 @@ namespace Process_Manager.Tests
             GlobalVars.MyPM_Verbose = new VerboseModule();
             GlobalVars.MyPM_options.UseLog = (GlobalVars.LogType)type;
             GlobalVars.MyPM_options.LogRule = true;
-            GlobalVars.MyPM_options.ModeAutoLimitePrio = false;
 
             // A rule for a program of its own name, so that only this test's process is concerned (Idle: the test host, and so
             // its children, may already run BelowNormal under the rule by default)

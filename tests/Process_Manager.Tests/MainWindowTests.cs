@@ -15,6 +15,7 @@ namespace Process_Manager.Tests
         public MainWindowTests()
         {
             TestStorage.NewConfig();
+            GlobalVars.MyPM_options.UseRuleByDefault = true;
             GlobalVars.MyPM_Processes = new PM_Processes();
             fenetre = new FenetrePrincipale();
             fenetre.Show();

@@ -12,11 +12,7 @@ namespace Process_Manager.Tests
         [Fact]
         public void StartFillsTheProcessListAndWritesConfig()
         {
-            // No rule by default and no auto-limit: the test must not renice this machine's processes
             TestStorage.NewConfig();
-            GlobalVars.MyPM_options.UseRuleByDefault = false;
-            GlobalVars.MyPM_options.ModeAutoLimitePrio = false;
-            GlobalVars.MyPM_options.SaveOptions();
 
             // As MyApplication.OnCreateMainForm and Application.Run do: create the main form, then load it
             Lancement lancement = My.MyProject.Forms.Lancement;

@@ -39,11 +39,15 @@ namespace Process_Manager.Tests
 
         public static string ConfigFile => Path.Combine(Folder, "config.xml");
 
-        // Fresh config.xml and fresh options, as Lancement's constructor makes them
+        // Fresh config.xml and fresh options, as Lancement's constructor makes them, but with no rule by default and no
+        // auto-limit: the tests must not renice this machine's processes
         public static void NewConfig()
         {
             if (File.Exists(ConfigFile)) File.Delete(ConfigFile);
             GlobalVars.MyPM_options = new PM_Options();
+            GlobalVars.MyPM_options.UseRuleByDefault = false;
+            GlobalVars.MyPM_options.ModeAutoLimitePrio = false;
+            GlobalVars.MyPM_options.SaveOptions();
             GlobalVars.MyPM_Rules = new PM_Rules();
         }
     }
