@@ -207,7 +207,8 @@ namespace Process_Manager
         // Affinité du processus ; Mono la lit à 0 : tous les CPU
         public static IntPtr AffiniteLue(Process Proc)
         {
-            return Proc.ProcessorAffinity == IntPtr.Zero ? (IntPtr)((1L << GlobalVars.iNbCPU) - 1) : Proc.ProcessorAffinity;
+            IntPtr Affinite = Proc.ProcessorAffinity;
+            return Affinite == IntPtr.Zero ? (IntPtr)((1L << GlobalVars.iNbCPU) - 1) : Affinite;
         }
 
         // Titre de la fenêtre principale ; Mono répond "null" pour un processus sans fenêtre
