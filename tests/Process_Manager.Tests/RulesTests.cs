@@ -65,15 +65,8 @@ namespace Process_Manager.Tests
         {
             Process p = Process.Start(new ProcessStartInfo(chemin, "600") { UseShellExecute = false });
             Dormeurs.Add(p);
-            Attends(() => GlobalVars.MyPM_Processes.GetProcessById(p.Id) != null);
+            PerfsTests.Attendre(() => GlobalVars.MyPM_Processes.GetProcessById(p.Id) != null);
             return p;
-        }
-
-        private static void Attends(Func<bool> condition)
-        {
-            var chrono = Stopwatch.StartNew();
-            while (!condition() && chrono.ElapsedMilliseconds < 10000)
-                Application.DoEvents();
         }
 
         private static T Ouverte<T>() where T : Form
