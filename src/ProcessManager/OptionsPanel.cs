@@ -262,7 +262,7 @@ namespace Process_Manager
                 string expression = Strings.Mid(str2, Strings.InStrRev(str2, Path.DirectorySeparatorChar.ToString(), -1, CompareMethod.Text) + 1, 0x7fffffff);
                 if (Global_funcs.EstException(ThisListeExcep, str2))
                 {
-                    str = Strings.Left(expression, Math.Max(Strings.InStrRev(expression, ".", -1, CompareMethod.Text) - 1, 0));
+                    str = Path.GetFileNameWithoutExtension(expression);
                     MessageBox.Show(Strings.Replace(this.MessageAddExceptionError.Text, "%p", str, 1, -1, CompareMethod.Text), this.MessageAddExceptionErrorTitle.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return false;
                 }
@@ -452,7 +452,7 @@ namespace Process_Manager
                 {
                     ListViewItem item = new ListViewItem();
                     string expression = str.Substring(Strings.InStrRev(str, @"\", -1, CompareMethod.Text));
-                    expression = Strings.Left(expression, Math.Max(Strings.InStrRev(expression, ".", -1, CompareMethod.Text) - 1, 0));
+                    expression = Path.GetFileNameWithoutExtension(expression);
                     item.Text = expression;
                     item.SubItems.Add(str);
                     ZeListView.Items.Add(item);

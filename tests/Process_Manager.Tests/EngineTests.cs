@@ -259,6 +259,19 @@ namespace Process_Manager.Tests
         }
 
         [Fact]
+        public void AnExceptionNamesTheProgramWhole()
+        {
+            // ajoutée par « ne plus demander » (*\nom.exe), par les options par nom (*\nom) ou par chemin
+            foreach (string ajout in new[] { "*\\tail.exe", "*\\tail", "/usr/bin/tail" })
+            {
+                string liste = GlobalVars.MyPM_options.AutoPrioExceptionsList + "|" + ajout;
+                Assert.True(Global_funcs.EstException(liste, "/usr/bin/tail"));
+                Assert.False(Global_funcs.EstException(liste, "/usr/bin/ta"));
+            }
+            Assert.False(Global_funcs.EstException("|/usr/bin/python3.11", "/usr/bin/python3"));
+        }
+
+        [Fact]
         public void UpdaterListsAreMergedIntoTheExceptionListsAfterAVersionChange()
         {
             string updater = GlobalVars.constPM_ApplicationPath + "Updater.xml";

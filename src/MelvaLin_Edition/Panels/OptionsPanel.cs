@@ -115,7 +115,6 @@ namespace Process_Manager
 		{
 			GlobalVars.MyPM_options.OptionsSaved -= UpdateModes;
 			GlobalVars.MyPM_options.SkinChanged -= PanelOptions_LoadImages;
-			PM_Rule_ByDefaultCreator.Dispose();
 			PM_Rule_ByDefaultCreator = null;
 			CustomColors = null;
 			CustomColorsPerfs = null;

@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Management;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -312,7 +313,7 @@ namespace Process_Manager
             // c'est les exceptions CPU
             if (!string.IsNullOrEmpty(Chemin))
             {
-                if (ListeExceptions.IndexOf(@"*\" + Path.GetFileName(Chemin), StringComparison.CurrentCultureIgnoreCase) == -1 && ListeExceptions.IndexOf(Chemin, StringComparison.CurrentCultureIgnoreCase) == -1)
+                if (!Regex.IsMatch(ListeExceptions, "(" + Regex.Escape(@"*\" + Path.GetFileName(Chemin)) + @"(\.exe)?|" + Regex.Escape(Chemin) + @")\s*(\||$)", RegexOptions.IgnoreCase))
                 {
                     return false;
                 }
