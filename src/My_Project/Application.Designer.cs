@@ -48,7 +48,8 @@ namespace Process_Manager.My
 
             // -------- To avoid low prio
             System.Diagnostics.Process lPm = System.Diagnostics.Process.GetCurrentProcess();
-            lPm.PriorityClass = System.Diagnostics.ProcessPriorityClass.High;
+            try { lPm.PriorityClass = System.Diagnostics.ProcessPriorityClass.High; }
+            catch (System.ComponentModel.Win32Exception) { } // Mono sous Linux : seul root peut monter la priorité
             lPm.Dispose();
             lPm = null;
 
