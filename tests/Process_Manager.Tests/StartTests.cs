@@ -33,5 +33,33 @@ namespace Process_Manager.Tests
                 lancement.TimerApplyRules.Stop();
             }
         }
+
+        [Fact]
+        public void RetryEndsTheFirstInstanceAndTheNextStartFindsThisOne()
+        {
+            TestStorage.NewConfig();
+            string marque = TestStorage.Folder + "\\running.txt";
+            // a first instance as get_isRunning finds it: another program of the mono binary, written in running.txt
+            var premier = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "VersionServer.exe") + "\" 0") { UseShellExecute = false });
+            File.WriteAllText(marque, premier.Id.ToString());
+
+            // the user answers Retry to the "already running" question
+            var reponse = new Timer { Interval = 200 };
+            reponse.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name == "MessageBoxForm") { f.DialogResult = DialogResult.Retry; return; }
+            };
+            var lancement = new Lancement();
+            reponse.Start();
+            try { lancement.Show(); }
+            finally { reponse.Stop(); lancement.TimerGetProcessesInfos.Stop(); lancement.TimerApplyRules.Stop(); }
+
+            bool arrete = premier.WaitForExit(3000);
+            if (!arrete) premier.Kill();
+            Assert.True(arrete);
+            Assert.Equal(Process.GetCurrentProcess().Id.ToString(), File.ReadAllText(marque));
+            Assert.True(PM_AccessPath.get_isRunning(premier.Id));
+        }
     }
 }

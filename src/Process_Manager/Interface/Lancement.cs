@@ -771,8 +771,6 @@ namespace Process_Manager
 		
 		private void Lancement_Load(object sender, EventArgs e)
 		{
-			this.WindowState = FormWindowState.Minimized;
-			
 			//si PM est déjà lancé, l'arrêter
 			if (PM_AccessPath.get_isRunning(Process.GetCurrentProcess().Id)) {
 				if (DialogResult.Cancel == MessageBox.Show(GestionLangues.AffLocale("MessageErrorUniqueInstance.Text").Replace(
@@ -783,12 +781,16 @@ namespace Process_Manager
 					try {
 						Process.GetProcessById(PM_AccessPath.LastPId).Kill();
 						System.Threading.Thread.Sleep(250);
+						//le premier arrêté, running.txt reçoit ce processus
+						PM_AccessPath.get_isRunning(Process.GetCurrentProcess().Id);
 					} catch (Exception) {
 						DoCloseProcessManager();
 						return;
 					}
 				}
 			}
+			//après la question : Mono refait la fenêtre (ShowInTaskbar) dans la boucle de la boîte de message, sans fin
+			this.WindowState = FormWindowState.Minimized;
 			
 			//loading icon
 			PM_NotifyIcon.Icon = new Icon(My.Resources.Resources.Process_Manager_loading, 16, 16);
