@@ -1,6 +1,7 @@
 // Stand-in for Microsoft.VisualBasic.ApplicationServices (VB "My" application framework), which Mono lacks here:
 // only the members Process Manager calls. Run raises Startup, creates the main form through OnCreateMainForm, runs it,
-// and raises UnhandledException for an exception on the UI thread (in a handler, or leaving the message loop).
+// and raises UnhandledException for an exception on the UI thread (in Startup, creating the main form, in a handler, or
+// leaving the message loop).
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -58,13 +59,13 @@ namespace Microsoft.VisualBasic.ApplicationServices
             }
             if (EnableVisualStyles)
                 Application.EnableVisualStyles();
-            var startup = new StartupEventArgs(CommandLineArgs);
-            Startup?.Invoke(this, startup);
-            if (startup.Cancel)
-                return;
-            OnCreateMainForm();
             try
             {
+                var startup = new StartupEventArgs(CommandLineArgs);
+                Startup?.Invoke(this, startup);
+                if (startup.Cancel)
+                    return;
+                OnCreateMainForm();
                 if (ShutdownStyle == ShutdownMode.AfterMainFormCloses)
                     Application.Run(MainForm);
                 else
@@ -75,8 +76,9 @@ namespace Microsoft.VisualBasic.ApplicationServices
             }
             catch (Exception ex) when (UnhandledException != null)
             {
-                // As the VB runtime does, an exception that leaves the message loop is raised as UnhandledException
-                // (under Mono, one from a Windows Forms timer leaves the loop instead of raising ThreadException)
+                // As the VB runtime does, an exception from Startup, from creating the main form or that leaves the message
+                // loop is raised as UnhandledException (under Mono, one from a Windows Forms timer leaves the loop instead of
+                // raising ThreadException)
                 UnhandledException(this, new UnhandledExceptionEventArgs(true, ex));
             }
         }

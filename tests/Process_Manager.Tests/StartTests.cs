@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Process_Manager;
 using Xunit;
@@ -60,6 +61,37 @@ namespace Process_Manager.Tests
             Assert.True(arrete);
             Assert.Equal(Process.GetCurrentProcess().Id.ToString(), File.ReadAllText(marque));
             Assert.True(PM_AccessPath.get_isRunning(premier.Id));
+        }
+
+        [Fact]
+        public void StartErrorGoesToTheCrashReport()
+        {
+            string rapport = Path.Combine(TestStorage.Folder, string.Format("CrashInfo {0:yyyy}-{0:%M}-{0:%d}.txt", DateTime.Now));
+            var priorite = Process.GetCurrentProcess().PriorityClass;
+            // Run leaves its handler on the static Application.ThreadException: put back as it was after the start
+            var gestionnaires = typeof(Application).GetField("ThreadException", BindingFlags.Static | BindingFlags.NonPublic);
+            object avant = gestionnaires.GetValue(null);
+            // as the program starts, on a thread of its own (fresh My.Application and My.Forms); -setcpu=2.5 throws in Lancement's constructor
+            var demarrage = new System.Threading.Thread(() =>
+            {
+                var reponse = new Timer { Interval = 200 };
+                reponse.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f.Text.EndsWith("internal error")) { f.Close(); return; }
+                };
+                reponse.Start();
+                // the handler's own closing creates the main form again, which throws again
+                try { My.MyApplication.Main(new[] { "-setcpu=2.5" }); } catch (InvalidOperationException) { }
+                reponse.Stop();
+            });
+            demarrage.SetApartmentState(System.Threading.ApartmentState.STA);
+            demarrage.Start();
+            demarrage.Join();
+            Process.GetCurrentProcess().PriorityClass = priorite;
+            gestionnaires.SetValue(null, avant);
+
+            Assert.Contains("System.FormatException", File.ReadAllText(rapport));
         }
     }
 }
