@@ -9,6 +9,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
@@ -901,6 +902,14 @@ namespace Process_Manager
 		/// <remarks></remarks>
 		public void DoCloseProcessManager(bool ForcerRestart = false)
 		{
+			//Mono : sous une boîte modale, les autres fenêtres ignorent Close et Application.Exit ne termine que la boucle de la boîte
+			Form BoiteModale = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+			if (BoiteModale != null) {
+				BoiteModale.DialogResult = DialogResult.Cancel;
+				BeginInvoke(new Action(() => DoCloseProcessManager(ForcerRestart)));
+				return;
+			}
+			
 			if (ThreadVerifVersion != null) {
 				ThreadVerifVersion.Abort();
 				GC.WaitForPendingFinalizers();
