@@ -9,6 +9,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
@@ -771,8 +772,6 @@ namespace Process_Manager
 		
 		private void Lancement_Load(object sender, EventArgs e)
 		{
-			this.WindowState = FormWindowState.Minimized;
-			
 			//si PM est déjà lancé, l'arrêter
 			if (PM_AccessPath.get_isRunning(Process.GetCurrentProcess().Id)) {
 				if (DialogResult.Cancel == MessageBox.Show(GestionLangues.AffLocale("MessageErrorUniqueInstance.Text").Replace(
@@ -783,12 +782,16 @@ namespace Process_Manager
 					try {
 						Process.GetProcessById(PM_AccessPath.LastPId).Kill();
 						System.Threading.Thread.Sleep(250);
+						//le premier arrêté, running.txt reçoit ce processus
+						PM_AccessPath.get_isRunning(Process.GetCurrentProcess().Id);
 					} catch (Exception) {
 						DoCloseProcessManager();
 						return;
 					}
 				}
 			}
+			//après la question : Mono refait la fenêtre (ShowInTaskbar) dans la boucle de la boîte de message, sans fin
+			this.WindowState = FormWindowState.Minimized;
 			
 			//loading icon
 			PM_NotifyIcon.Icon = new Icon(My.Resources.Resources.Process_Manager_loading, 16, 16);
@@ -899,6 +902,14 @@ namespace Process_Manager
 		/// <remarks></remarks>
 		public void DoCloseProcessManager(bool ForcerRestart = false)
 		{
+			//Mono : sous une boîte modale, les autres fenêtres ignorent Close et Application.Exit ne termine que la boucle de la boîte
+			Form BoiteModale = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+			if (BoiteModale != null) {
+				BoiteModale.DialogResult = DialogResult.Cancel;
+				BeginInvoke(new Action(() => DoCloseProcessManager(ForcerRestart)));
+				return;
+			}
+			
 			if (ThreadVerifVersion != null) {
 				ThreadVerifVersion.Abort();
 				GC.WaitForPendingFinalizers();
