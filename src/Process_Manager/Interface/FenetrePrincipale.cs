@@ -33,6 +33,7 @@ namespace Process_Manager
 		private void FenetrePrincipale_Load(object sender, EventArgs e)
 		{
 			GlobalVars.MyPM_Processes.NeedUpdateProcessList += UpdateProcessList;
+			My.MyProject.Forms.Lancement.TimerGetProcessesInfos.Tick += TimerGetProcessesInfos_Tick;
 			GlobalVars.MyPM_options.ColorChanged += UpdateProcessList;
 			GlobalVars.MyPM_options.SkinChanged += FenetrePrincipale_LoadImages;
 			GlobalVars.MyPM_Processes.PrincipalWindowVisible = true;
@@ -50,6 +51,7 @@ namespace Process_Manager
 				return;
 			}
 			GlobalVars.MyPM_Processes.NeedUpdateProcessList -= UpdateProcessList;
+			My.MyProject.Forms.Lancement.TimerGetProcessesInfos.Tick -= TimerGetProcessesInfos_Tick;
 			GlobalVars.MyPM_options.ColorChanged -= UpdateProcessList;
 			GlobalVars.MyPM_options.SkinChanged -= FenetrePrincipale_LoadImages;
 			GlobalVars.MyPM_Processes.ResetBPMWinTitleUpdateFromMainClosing();
@@ -60,6 +62,12 @@ namespace Process_Manager
 		private void FenetrePrincipale_LoadImages()
 		{
 			MenuProperties.Image = Global_funcs.LoadImage("MAIN_Context_Bt_Properties.ico", false);
+		}
+
+		//Après le moniteur (abonné avant), chaque seconde : CPU, mémoire et priorité à jour
+		private void TimerGetProcessesInfos_Tick(object sender, EventArgs e)
+		{
+			UpdateProcessList();
 		}
 
 		//Met à jour la liste des processus (sur NeedUpdateProcessList et ColorChanged)
@@ -155,6 +163,9 @@ namespace Process_Manager
 
 		private void MenuPrio_Click(object sender, EventArgs e)
 		{
+			if (sender == MenuPrio0 && MessageBox.Show(GestionLangues.AffLocale("MessageWarningRealTime.Text"), GestionLangues.AffLocale("MessageWarningRealTimeTitle.Text"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes) {
+				return;
+			}
 			Global_funcs.Do_Set_Priority_For_Pid(SelectedPid(), ((ToolStripMenuItem)sender).Tag.ToString());
 			UpdateProcessList();
 		}
