@@ -108,27 +108,37 @@ namespace Process_Manager.Tests
         }
 
         [Fact]
-        public void CountersOfADayBeforeStartAgainFromZero()
+        public void CountersAreKeptAtQuitAndThoseOfADayBeforeStartAgainFromZero()
         {
-            Lancer();
+            var lancement = Lancer();
             var sleep = Process.Start("sleep", "60");
             try
             {
                 GlobalVars.MyPM_Processes.UpdateCPUUsage();
-                PM_ProcessesCounters.ResetCounters(true);
                 string cle = sleep.MainModule.FileName.ToLower();
-                int global = PM_ProcessesCounters.GetProcessCounterList[cle].LaunchGlobal;
-                File.SetLastWriteTime(Path.Combine(TestStorage.Folder, "ProcessCount.txt"), DateTime.Now.AddDays(-1));
+                var compte = PM_ProcessesCounters.GetProcessCounterList[cle];
+                var avant = (compte.LaunchToday, compte.LaunchGlobal);
 
-                // The next start of the program reads the file again
-                typeof(PM_ProcessesCounters).GetField("instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+                // Quit, then the next start of the program reads the file again
+                typeof(Lancement).GetMethod("CloseWindowsAndClasses", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(lancement, null);
+                My.MyProject.Forms.Lancement = null;
+                var instance = typeof(PM_ProcessesCounters).GetField("instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+                instance.SetValue(null, null);
                 var relus = PM_ProcessesCounters.GetProcessCounterList;
-                Assert.Equal((0, global), (relus[cle].LaunchToday, relus[cle].LaunchGlobal));
+                Assert.Equal(avant, (relus[cle].LaunchToday, relus[cle].LaunchGlobal));
+
+                File.SetLastWriteTime(Path.Combine(TestStorage.Folder, "ProcessCount.txt"), DateTime.Now.AddDays(-1));
+                instance.SetValue(null, null);
+                relus = PM_ProcessesCounters.GetProcessCounterList;
+                Assert.Equal((0, avant.LaunchGlobal), (relus[cle].LaunchToday, relus[cle].LaunchGlobal));
                 Assert.All(relus.Values, c => Assert.Equal(0, c.LaunchToday));
             }
             finally
             {
                 sleep.Kill();
+                // Started again for the tests that follow, its monitor up to date
+                Lancer();
+                GlobalVars.MyPM_Processes.UpdateCPUUsage();
             }
         }
     }

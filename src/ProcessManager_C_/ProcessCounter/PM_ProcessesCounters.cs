@@ -170,7 +170,7 @@ namespace Process_Manager
             SaveProcessesCounterList();
         }
 
-        private static void SaveProcessesCounterList() {
+        public static void SaveProcessesCounterList() {
             BinaryFormatter myBinaryFormatter = new BinaryFormatter();
             if (GetInstance()._ProcessesCounterList != null)
             {

@@ -997,6 +997,9 @@ namespace Process_Manager
 				MyFenetrePrincipale = null;
 			}
 			
+			//les compteurs de lancements de la session
+			PM_ProcessesCounters.SaveProcessesCounterList();
+			
 			if ((!(GlobalVars.MyPM_Processes == null))) {
 				TimerGetProcessesInfos.Stop();
 				GlobalVars.MyPM_Processes.Dispose();
