@@ -262,7 +262,7 @@ namespace Process_Manager
                                 {
                                     try
                                     {
-                                        processPriorityClass = current.PriorityClass;
+                                        processPriorityClass = Process.GetProcessById(current.Id).PriorityClass;
                                     }
                                     catch (Exception)
                                     {
