@@ -377,10 +377,10 @@ namespace Process_Manager
             {
                 this.P = Process.GetProcessById(this.P_Id);
                 this.LblProcessName.Text = this.P.ProcessName;
-                if (!string.IsNullOrEmpty(this.P.MainWindowTitle))
+                if (!string.IsNullOrEmpty(PM_Process.TitreLu(this.P)))
                 {
                     Label processNameLabel = this.LblProcessName;
-                    processNameLabel.Text = processNameLabel.Text + " - " + this.P.MainWindowTitle;
+                    processNameLabel.Text = processNameLabel.Text + " - " + PM_Process.TitreLu(this.P);
                 }
             }
             catch (Exception ex)

@@ -148,7 +148,7 @@ namespace Process_Manager
                 try
                 {
                     Mem_RAM = Proc.WorkingSet64;
-                    Mem_Virtual = Proc.PagedMemorySize64;
+                    Mem_Virtual = Proc.PrivateMemorySize64;
                 }
                 catch (Exception ex)
                 {

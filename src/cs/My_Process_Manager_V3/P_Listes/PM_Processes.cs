@@ -477,7 +477,7 @@ namespace Process_Manager
                                 {
                                     try
                                     {
-                                        this.WindowTitle = process.MainWindowTitle;
+                                        this.WindowTitle = PM_Process.TitreLu(process);
                                     }
                                     catch (Exception ex)
                                     {
@@ -574,7 +574,7 @@ namespace Process_Manager
                         {
                             this.ProcCPU = process.TotalProcessorTime.TotalMilliseconds;
                             pM_Process.Mem_RAM = process.WorkingSet64;
-                            pM_Process.Mem_Virtual = process.PagedMemorySize64;
+                            pM_Process.Mem_Virtual = process.PrivateMemorySize64;
                         }
                         catch (Exception ex7)
                         {
