@@ -23,6 +23,7 @@ namespace Process_Manager.Tests
             Serveur.Start();
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + Serveur.Port);
             Lancement = My.MyProject.Forms.Lancement;
+            _ = Lancement.Handle; // its window exists, as in the running program: the balloon is shown on its thread
         }
 
         public void Dispose()

@@ -1481,7 +1481,7 @@ namespace Process_Manager
 					PM_NotifyIcon.BalloonTipIcon = ToolTipIcon.Info;
 					PM_NotifyIcon.BalloonTipTitle = GestionLangues.AffLocale("MessageNewVersionAvailableTitle.Text") + " (v" + NewVersion + ")";
 					PM_NotifyIcon.BalloonTipText = GestionLangues.AffLocale("MessageNewVersionAvailable.Text");
-					PM_NotifyIcon.ShowBalloonTip(14000);
+					Invoke(new Action(() => PM_NotifyIcon.ShowBalloonTip(14000)));
 				} else {
 					if (!_IsThreadAtStart) {
 						PM_NotifyIcon.Tag = null;

@@ -133,7 +133,7 @@ namespace Process_Manager
                         _NotifyIcon.BalloonTipTitle = GestionLangues.AffLocale("MessageErrorSpecialActionTitle.Text");
                         _NotifyIcon.BalloonTipText = GestionLangues.AffLocale("MessageErrorSpecialAction.Text").Replace("%r", this._SourceProcess.AssociatedRule.RuleName) + " (" + ex.Message + ")";
                         _NotifyIcon.BalloonTipIcon = ToolTipIcon.Error;
-                        _NotifyIcon.ShowBalloonTip(7000);
+                        _Lancement.Invoke(new Action(() => _NotifyIcon.ShowBalloonTip(7000)));
                     }
                     ProjectData.ClearProjectError();
                 }
@@ -153,6 +153,7 @@ namespace Process_Manager
 
         // Notification à partager par l'objet appelant
         private NotifyIcon _NotifyIcon;
+        private Lancement _Lancement = MyProject.Forms.Lancement; // lue au thread de l'UI (My.Forms est propre à chaque thread) : la bulle est montrée sur le sien
         private bool _DoNotLaunchIfExist;
     }
 }
