@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Windows.Forms;
@@ -33,10 +34,15 @@ namespace Process_Manager.Tests
         }
 
         [Fact]
-        public void NewerVersionOnServerShowsTheNewVersionBalloon()
+        public void NewerVersionOnServerShowsTheNewVersionBalloonAtEachOfFiveChecks()
         {
-            Lancement.VerifNewVersion();
-            Assert.Equal(GestionLangues.AffLocale("MessageNewVersionAvailableTitle.Text") + " (v9.9.9.9)", Lancement.PM_NotifyIcon.BalloonTipTitle);
+            // each check releases its connection: the third no longer waits for one of the two allowed per server
+            for (int i = 0; i < 5; i++) {
+                var duree = Stopwatch.StartNew();
+                Lancement.VerifNewVersion();
+                Assert.InRange(duree.ElapsedMilliseconds, 0, 5000);
+                Assert.Equal(GestionLangues.AffLocale("MessageNewVersionAvailableTitle.Text") + " (v9.9.9.9)", Lancement.PM_NotifyIcon.BalloonTipTitle);
+            }
             Assert.Equal(DateTime.Today, My.MySettingsProperty.Settings.LastVerifVersion);
         }
 

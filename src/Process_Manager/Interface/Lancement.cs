@@ -1475,7 +1475,9 @@ namespace Process_Manager
 			try {
 				System.Uri myUri = new System.Uri("http://www.vendor.example/processmanager/CurrentVersion.txt");
 				WR = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(myUri);
-				NewVersion = new System.IO.StreamReader(WR.GetResponse().GetResponseStream()).ReadToEnd().ToString().Trim();
+				System.Net.WebResponse WResp = WR.GetResponse();
+				NewVersion = new System.IO.StreamReader(WResp.GetResponseStream()).ReadToEnd().ToString().Trim();
+				WResp.Close();
 				if (Operators.CompareString(CurrentVersion, NewVersion, true) < 0) {
 					PM_NotifyIcon.Tag = "UpdateBalloon";
 					PM_NotifyIcon.BalloonTipIcon = ToolTipIcon.Info;
