@@ -747,12 +747,7 @@ namespace Process_Manager
                 {
                     NeedApplyRulesEvent?.Invoke(true, RulesToApply: list);
                 }
-                if (flag2)
-                {
-                    this.LaunchAskForNewRule();
-                }
                 list = null;
-                flag2 = false;
                 flag = false;
                 flag3 = false;
             }
@@ -760,6 +755,11 @@ namespace Process_Manager
             {
                 Monitor.Exit(obj);
             }
+            if (flag2)
+            {
+                this.LaunchAskForNewRule();
+            }
+            flag2 = false;
         }
 
         private void LaunchAskForNewRule()
