@@ -1489,13 +1489,15 @@ namespace Process_Manager
 			try {
 				System.Uri myUri = new System.Uri("http://www.vendor.example/processmanager/CurrentVersion.txt");
 				WR = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(myUri);
-				NewVersion = new System.IO.StreamReader(WR.GetResponse().GetResponseStream()).ReadToEnd().ToString().Trim();
+				System.Net.WebResponse WResp = WR.GetResponse();
+				NewVersion = new System.IO.StreamReader(WResp.GetResponseStream()).ReadToEnd().ToString().Trim();
+				WResp.Close();
 				if (Operators.CompareString(CurrentVersion, NewVersion, true) < 0) {
 					PM_NotifyIcon.Tag = "UpdateBalloon";
 					PM_NotifyIcon.BalloonTipIcon = ToolTipIcon.Info;
 					PM_NotifyIcon.BalloonTipTitle = GestionLangues.AffLocale("MessageNewVersionAvailableTitle.Text") + " (v" + NewVersion + ")";
 					PM_NotifyIcon.BalloonTipText = GestionLangues.AffLocale("MessageNewVersionAvailable.Text");
-					PM_NotifyIcon.ShowBalloonTip(14000);
+					Invoke(new Action(() => PM_NotifyIcon.ShowBalloonTip(14000)));
 				} else {
 					if (!_IsThreadAtStart) {
 						PM_NotifyIcon.Tag = null;
