@@ -904,7 +904,7 @@ namespace Process_Manager
 		{
 			//Mono : sous une boîte modale, les autres fenêtres ignorent Close et Application.Exit ne termine que la boucle de la boîte
 			Form BoiteModale = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-			if (BoiteModale != null) {
+			if (BoiteModale != null && Type.GetType("Mono.Runtime") != null) {
 				BoiteModale.DialogResult = DialogResult.Cancel;
 				BeginInvoke(new Action(() => DoCloseProcessManager(ForcerRestart)));
 				return;
