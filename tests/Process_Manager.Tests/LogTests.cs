@@ -56,8 +56,7 @@ namespace Process_Manager.Tests
             var verbose = new VerboseModule();
             verbose.DoVerboseCrash("Unhandled Error : essai");
 
-            string fichier = Path.Combine(TestStorage.Folder, string.Format("CrashInfo {0:yyyy}-{0:%M}-{0:%d}.txt", DateTime.Now));
-            string texte = File.ReadAllText(fichier);
+            string texte = File.ReadAllText(TestStorage.CrashFile);
             Assert.Contains("CRASH FILE", texte);
             Assert.Contains("Unhandled Error : essai", texte);
         }

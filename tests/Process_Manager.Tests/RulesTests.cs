@@ -301,8 +301,8 @@ namespace Process_Manager.Tests
             groupe.Close();
         }
 
-        // Modal message boxes: read and close them from a timer
-        private static List<string> FermeMessages(Action action)
+        // Modal message boxes: read and close them from a timer (or give them an answer)
+        internal static List<string> FermeMessages(Action action, DialogResult reponse = DialogResult.None)
         {
             var titres = new List<string>();
             var minuterie = new Timer { Interval = 200 };
@@ -311,7 +311,7 @@ namespace Process_Manager.Tests
                 foreach (Form boite in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
                 {
                     titres.Add(boite.Text);
-                    boite.Close();
+                    if (reponse == DialogResult.None) boite.Close(); else boite.DialogResult = reponse;
                 }
             };
             minuterie.Start();

@@ -45,16 +45,9 @@ namespace Process_Manager.Tests
             File.WriteAllText(marque, premier.Id.ToString());
 
             // the user answers Retry to the "already running" question
-            var reponse = new Timer { Interval = 200 };
-            reponse.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name == "MessageBoxForm") { f.DialogResult = DialogResult.Retry; return; }
-            };
             var lancement = new Lancement();
-            reponse.Start();
-            try { lancement.Show(); }
-            finally { reponse.Stop(); lancement.TimerGetProcessesInfos.Stop(); lancement.TimerApplyRules.Stop(); }
+            try { RulesTests.FermeMessages(lancement.Show, DialogResult.Retry); }
+            finally { lancement.TimerGetProcessesInfos.Stop(); lancement.TimerApplyRules.Stop(); }
 
             bool arrete = premier.WaitForExit(3000);
             if (!arrete) premier.Kill();
@@ -66,32 +59,23 @@ namespace Process_Manager.Tests
         [Fact]
         public void StartErrorGoesToTheCrashReport()
         {
-            string rapport = Path.Combine(TestStorage.Folder, string.Format("CrashInfo {0:yyyy}-{0:%M}-{0:%d}.txt", DateTime.Now));
             var priorite = Process.GetCurrentProcess().PriorityClass;
             // Run leaves its handler on the static Application.ThreadException: put back as it was after the start
             var gestionnaires = typeof(Application).GetField("ThreadException", BindingFlags.Static | BindingFlags.NonPublic);
             object avant = gestionnaires.GetValue(null);
             // as the program starts, on a thread of its own (fresh My.Application and My.Forms); -setcpu=2.5 throws in Lancement's constructor
-            var demarrage = new System.Threading.Thread(() =>
+            var demarrage = new System.Threading.Thread(() => RulesTests.FermeMessages(() =>
             {
-                var reponse = new Timer { Interval = 200 };
-                reponse.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms)
-                        if (f.Text.EndsWith("internal error")) { f.Close(); return; }
-                };
-                reponse.Start();
                 // the handler's own closing creates the main form again, which throws again
                 try { My.MyApplication.Main(new[] { "-setcpu=2.5" }); } catch (InvalidOperationException) { }
-                reponse.Stop();
-            });
+            }));
             demarrage.SetApartmentState(System.Threading.ApartmentState.STA);
             demarrage.Start();
             demarrage.Join();
             Process.GetCurrentProcess().PriorityClass = priorite;
             gestionnaires.SetValue(null, avant);
 
-            Assert.Contains("System.FormatException", File.ReadAllText(rapport));
+            Assert.Contains("System.FormatException", File.ReadAllText(TestStorage.CrashFile));
         }
     }
 }

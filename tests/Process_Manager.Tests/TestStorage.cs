@@ -38,6 +38,7 @@ namespace Process_Manager.Tests
         private static string StoragePath() => GlobalVars.constPM_ApplicationStoragePath;
 
         public static string ConfigFile => Path.Combine(Folder, "config.xml");
+        public static string CrashFile => Path.Combine(Folder, string.Format("CrashInfo {0:yyyy}-{0:%M}-{0:%d}.txt", DateTime.Now));
 
         // Fresh config.xml and fresh options, as Lancement's constructor makes them, but with no rule by default and no
         // auto-limit: the tests must not renice this machine's processes
